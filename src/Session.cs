@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 
-using System.Windows.Forms;
-using System.Xml.Serialization;
-using System.Windows.Forms.VisualStyles;
-using System.Reflection.Emit;
-
 namespace AutoUpdate
 {
     /// <summary>
